@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour
+{
+	public void KillGame()
+	{
+		Application.LoadLevel("Menu");
+	}
+}
